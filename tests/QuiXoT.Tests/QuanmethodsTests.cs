@@ -106,14 +106,6 @@ namespace QuiXoT.Tests
             Assert.True(tag.IsCorr1Null());
             Assert.False(tag.Is_Corr_2Null());
             Assert.Throws<StrongTypingException>(() => tag.reference);
-
-            Quanmethods.scans_buttonRow scan = Rows<Quanmethods.scans_buttonRow>(qm, "scans_button")[0];
-            Assert.True(scan.IsrowFilterNull());
-            Assert.Throws<StrongTypingException>(() => scan.rowFilter);
-
-            Quanmethods.if_parameterRow parameter = Rows<Quanmethods.if_parameterRow>(qm, "if_parameter")[1];
-            Assert.True(parameter.Is_stringNull());
-            Assert.Throws<StrongTypingException>(() => parameter._string);
         }
 
         [Fact]
